@@ -1,6 +1,4 @@
-using System.Reflection.Emit;using System;
-using System.Drawing.Imaging;
-using System.Windows.Forms;
+using System;
 namespace TCPTEST
 {
     /// <summary>

@@ -1,5 +1,4 @@
-using System.Reflection.Emit;using System;
-using System.Windows.Forms;
+using System;
 
 
 namespace TCPTEST
